@@ -1,0 +1,40 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class AMPAS: ILicense
+    {
+        public string Id => "AMPAS";
+
+        public string Name => "Academy of Motion Picture Arts and Sciences BSD";
+
+        public bool IsDeprecated => false;
+
+        public bool IsFsfLibre => false;
+
+        public bool IsOsiApproved => false;
+
+        /// <summary>
+        /// Each read reopens the embedded file; nothing is cached, so repeated access repeats the
+        /// work.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.AMPAS.LicenseText.txt");
+
+       public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.AMPAS.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using(var stream = typeof(AMPAS).Assembly.GetManifestResourceStream(resourceName))
+            {
+                // A name matching no embedded resource returns an empty string rather than
+                // throwing.
+                if(stream == null)
+                {
+                    return string.Empty;
+                }
+                using var reader = new StreamReader(stream);
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class ASWF_Digital_Assets_1_1: ILicense
+    {
+        public string Id => "ASWF-Digital-Assets-1.1";
+
+        public string Name => "ASWF Digital Assets License 1.1";
+
+        public bool IsDeprecated => false;
+
+        public bool IsFsfLibre => false;
+
+        public bool IsOsiApproved => false;
+
+        /// <summary>
+        /// Each read reopens the embedded file; nothing is cached, so repeated access repeats the
+        /// work.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.ASWF_Digital_Assets_1_1.LicenseText.txt");
+
+       public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.ASWF_Digital_Assets_1_1.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using(var stream = typeof(ASWF_Digital_Assets_1_1).Assembly.GetManifestResourceStream(resourceName))
+            {
+                // A name not matching any embedded resource exactly returns an empty string rather
+                // than throwing.
+                if(stream == null)
+                {
+                    return string.Empty;
+                }
+                using var reader = new StreamReader(stream);
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class Aspell_RU: ILicense
+    {
+        public string Id => "Aspell-RU";
+
+        public string Name => "Aspell Russian License";
+
+        public bool IsDeprecated => false;
+
+        public bool IsFsfLibre => false;
+
+        public bool IsOsiApproved => false;
+
+        /// <summary>
+        /// Each read reopens the embedded file; nothing is cached, so repeated access repeats the
+        /// work.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.Aspell_RU.LicenseText.txt");
+
+       public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.Aspell_RU.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using(var stream = typeof(Aspell_RU).Assembly.GetManifestResourceStream(resourceName))
+            {
+                // A name matching no embedded resource returns an empty string rather than
+                // throwing.
+                if(stream == null)
+                {
+                    return string.Empty;
+                }
+                using var reader = new StreamReader(stream);
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.IO;
+using System.Reflection;
+
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Fixed catalogue entry; every value is constant except the two text properties, which are
+    /// loaded from embedded resources.
+    /// </summary>
+    public class BSD_4_3RENO : ILicense
+    {
+        public string Id => "BSD-4.3RENO";
+        public string Name => "BSD 4.3 RENO License";
+        public bool IsDeprecated => false;
+        public bool IsFsfLibre => false;
+        public bool IsOsiApproved => false;
+        /// <summary>
+        /// Reread from the assembly on every access, with no caching. The name must match the
+        /// embedded manifest name exactly.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.BSD_4_3RENO.LicenseText.txt");
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.BSD_4_3RENO.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            var assembly = typeof(BSD_4_3RENO).GetTypeInfo().Assembly;
+            using (Stream? stream = assembly.GetManifestResourceStream(resourceName))
+            {
+                // A missing resource gives an empty string, not an exception.
+                if (stream == null) return string.Empty;
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+    }
+}

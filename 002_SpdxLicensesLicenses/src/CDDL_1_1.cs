@@ -1,0 +1,35 @@
+using System.IO;
+using System;
+
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Fixed catalogue entry for CDDL-1.1; every member is constant except the two text properties.
+    /// </summary>
+    public class CDDL_1_1 : ILicense
+    {
+        public string Id => "CDDL-1.1";
+        public string Name => "Common Development and Distribution License 1.1";
+        public bool IsDeprecated => false;
+        public bool IsFsfLibre => false;
+        public bool IsOsiApproved => false;
+
+        /// <summary>
+        /// Each access reopens the embedded resource, so nothing is cached. The name must match the
+        /// manifest resource name exactly.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.CDDL_1_1.LicenseText.txt");
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.CDDL_1_1.StandardLicenseTemplate.txt");
+        
+        private static string ReadResource(string resourceName)
+        {
+            using Stream? stream = typeof(CDDL_1_1).Assembly.GetManifestResourceStream(resourceName);
+            // A missing resource gives an empty string, not an exception.
+            if (stream == null){
+                return String.Empty;
+            }
+            using var reader = new StreamReader(stream);
+            return reader.ReadToEnd();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.IO;
+using System;
+
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Fixed catalogue entry for CERN-OHL-W-2.0; every member is constant except the two text
+    /// properties.
+    /// </summary>
+    public class CERN_OHL_W_2_0 : ILicense
+    {
+        public string Id => "CERN-OHL-W-2.0";
+        public string Name => "CERN Open Hardware Licence Version 2 - Weakly Reciprocal";
+        public bool IsDeprecated => false;
+        public bool IsFsfLibre => false;
+        public bool IsOsiApproved => true;
+
+        /// <summary>
+        /// Each access reopens the embedded resource, so nothing is cached. The name must match the
+        /// manifest resource name exactly, underscores included.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.CERN_OHL_W_2_0.LicenseText.txt");
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.CERN_OHL_W_2_0.StandardLicenseTemplate.txt");
+        
+        private static string ReadResource(string resourceName)
+        {
+            using Stream? stream = typeof(CERN_OHL_W_2_0).Assembly.GetManifestResourceStream(resourceName);
+            // A missing resource gives an empty string, not an exception.
+            if (stream == null){
+                return String.Empty;
+            }
+            using var reader = new StreamReader(stream);
+            return reader.ReadToEnd();
+        }
+    }
+}

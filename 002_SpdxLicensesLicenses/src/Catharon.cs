@@ -1,0 +1,109 @@
+// This file is generated.
+using System.Collections.Immutable;
+using System.IO;
+using Spdx.Licenses;
+
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Licence entry for Catharon. Every property returns a fixed value, so instances hold no state
+    /// and any two behave the same.
+    /// </summary>
+    public class Catharon : ILicense
+    {
+        /// <summary>
+	    /// Gets Id of the Catharon.
+	    /// </summary>
+		public string Id
+		{
+			get {
+				return "Catharon";
+			}
+		}
+
+        /// <summary>
+	    /// Gets Name of the Catharon.
+	    /// </summary>
+		public string Name
+		{
+			get {
+				return "Catharon License";
+			}
+		}
+
+        /// <summary>
+        /// Gets whether the Catharon license is deprecated.
+        /// </summary>
+        public bool IsDeprecated
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Gets whether the Catharon license FSF-Libre .
+        /// </summary>
+        public bool IsFsfLibre
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Gets whether the Catharon license OSI-Approved.
+        /// </summary>
+        public bool IsOsiApproved
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+	    /// Gets the SPDX License List Catharon license text.
+	    /// </summary>
+        public string LicenseText
+        {
+            get
+            {
+                // The resource name is the namespace, then the class name, then the file name.
+                // Here the class name is the same as the Id, so renaming the class means renaming
+                // the embedded file as well.
+                return ReadResource("Spdx.Licenses.Licenses.Catharon.LicenseText.txt");
+            }
+        }
+
+        /// <summary>
+	    /// Gets the SPDX License List Catharon Standard License Template.
+	    /// </summary>
+        public string StandardLicenseTemplate
+        {
+            get
+            {
+                return ReadResource("Spdx.Licenses.Licenses.Catharon.StandardLicenseTemplate.txt");
+            }
+        }
+
+        private static string ReadResource(string resourceName)
+        {
+            // Each call opens a new stream and reads the whole resource. A missing resource gives
+            // an empty string, not null and not an exception.
+            using (Stream stream = typeof(Catharon).Assembly.GetManifestResourceStream(resourceName))
+            {
+                if (stream == null)
+                {
+                    return string.Empty;
+                }
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+    }
+}

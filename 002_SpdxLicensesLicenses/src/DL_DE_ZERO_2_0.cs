@@ -1,0 +1,40 @@
+namespace Spdx.Licenses.Licenses
+{
+    public class DL_DE_ZERO_2_0 : ILicense
+    {
+        public string Id => "DL-DE-ZERO-2.0";
+
+        /// <summary>
+        /// The name holds en dashes, not ASCII hyphens, so comparisons against plain-hyphen text
+        /// will not match.
+        /// </summary>
+        public string Name => "Data licence Germany – zero – version 2.0";
+
+        public bool IsDeprecated => false;
+
+        public bool IsFsfLibre => false;
+
+        public bool IsOsiApproved => false;
+
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.DL_DE_ZERO_2_0.LicenseText.txt");
+
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.DL_DE_ZERO_2_0.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using (var stream = typeof(DL_DE_ZERO_2_0).Assembly.GetManifestResourceStream(resourceName))
+            {
+                // An absent resource yields an empty string instead of an exception.
+                if (stream == null)
+                {
+                    return string.Empty;
+                }
+
+                using (var streamReader = new System.IO.StreamReader(stream))
+                {
+                    return streamReader.ReadToEnd();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Educational Community License v2.0.
+    /// SPDX ID: ECL-2.0
+    /// </summary>
+    public class ECL_2_0 : ILicense
+    {
+        /// <inheritdoc/>
+        public string Id => "ECL-2.0";
+
+        /// <inheritdoc/>
+        public string Name => "Educational Community License v2.0";
+
+        /// <inheritdoc/>
+        public bool IsDeprecated => false;
+
+        /// <inheritdoc/>
+        public bool IsFsfLibre => true;
+
+        /// <inheritdoc/>
+        public bool IsOsiApproved => true;
+
+        /// <inheritdoc/>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.ECL_2_0.LicenseText.txt");
+
+        /// <inheritdoc/>
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.ECL_2_0.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using (var stream = typeof(ECL_2_0).Assembly.GetManifestResourceStream(resourceName))
+            {
+                if (stream == null)
+                {
+                    return string.Empty;
+                }
+                using (var reader = new System.IO.StreamReader(stream))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+    }
+}

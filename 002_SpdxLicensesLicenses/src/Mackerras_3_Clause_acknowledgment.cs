@@ -1,0 +1,37 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class Mackerras_3_Clause_acknowledgment : ILicense
+    {
+        public string Id => @"Mackerras-3-Clause-acknowledgment";
+        public string Name => @"Mackerras 3-Clause - acknowledgment variant";
+        public bool IsDeprecated => false;
+        public bool IsFsfLibre => false;
+        public bool IsOsiApproved => false;
+        /// <summary>
+        /// The resource name follows the class name Mackerras_3_Clause_acknowledgment, not the
+        /// hyphenated Id. The text is read anew on each access, so callers that use it often should
+        /// keep the result.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.Mackerras_3_Clause_acknowledgment.LicenseText.txt");
+        public string? StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.Mackerras_3_Clause_acknowledgment.StandardLicenseTemplate.txt");
+        /// <summary>
+        /// Returns string.Empty when the named resource is not in this assembly, so a mistyped
+        /// resource name shows up as empty text, not an exception.
+        /// </summary>
+        private static string ReadResource(string resourceName)
+        {
+            using var stream = typeof(Mackerras_3_Clause_acknowledgment).Assembly.GetManifestResourceStream(resourceName);
+            if (stream is null)
+            {
+                return string.Empty;
+            }
+            using var reader = new StreamReader(stream);
+
+            {
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Catalogue entry for MulanPSL-2.0. Each read of LicenseText or StandardLicenseTemplate opens
+    /// and reads the embedded resource again, with nothing cached.
+    /// </summary>
+    public class MulanPSL_2_0 : Spdx.Licenses.ILicense
+    {
+        public string Id => "MulanPSL-2.0";
+
+        public string Name => "Mulan Permissive Software License, Version 2";
+
+        public bool IsDeprecated => false;
+
+        public bool IsFsfLibre => false;
+
+        public bool IsOsiApproved => true;
+
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.MulanPSL_2_0.LicenseText.txt");
+
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.MulanPSL_2_0.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using (Stream stream = typeof(MulanPSL_2_0).Assembly.GetManifestResourceStream(resourceName))
+            {
+                // A resource name with no embedded match yields a null stream, so empty text is
+                // returned instead of throwing.
+                if (stream == null)
+                {
+                    return string.Empty;
+                }
+
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    /// <summary>
+    /// Catalogue entry for NCBI-PD. Each read of LicenseText or StandardLicenseTemplate opens and
+    /// reads the embedded resource again, with nothing cached.
+    /// </summary>
+    public class NCBI_PD : Spdx.Licenses.ILicense
+    {
+        public string Id => "NCBI-PD";
+
+        public string Name => "NCBI Public Domain Notice";
+
+        public bool IsDeprecated => false;
+
+        public bool IsFsfLibre => false;
+
+        public bool IsOsiApproved => false;
+
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.NCBI_PD.LicenseText.txt");
+
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.NCBI_PD.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using (Stream stream = typeof(NCBI_PD).Assembly.GetManifestResourceStream(resourceName))
+            {
+                // A resource name with no embedded match yields a null stream, so empty text is
+                // returned instead of throwing.
+                if (stream == null)
+                {
+                    return string.Empty;
+                }
+
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+    }
+}

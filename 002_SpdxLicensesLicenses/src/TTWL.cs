@@ -1,0 +1,39 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class TTWL : ILicense
+    {
+        public string Id => "TTWL";
+
+        public string Name => "Text-Tabs+Wrap License";
+
+        public bool IsDeprecated => default;
+
+        public bool IsFsfLibre => default;
+
+        public bool IsOsiApproved => default;
+
+        /// <summary>
+        /// Each access reopens the embedded resource and reads it whole; nothing in this class
+        /// caches the text, so repeated reads repeat the work.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.TTWL.LicenseText.txt");
+
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.TTWL.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using Stream stream = typeof(TTWL).Assembly.GetManifestResourceStream(resourceName);
+            // A resource name that is not in the assembly gives a null stream, and callers then
+            // get an empty string instead of an exception.
+            if (stream == null)
+            {
+                return string.Empty;
+            }
+            using StreamReader reader = new StreamReader(stream);
+
+            return reader.ReadToEnd();
+        }
+    }
+}

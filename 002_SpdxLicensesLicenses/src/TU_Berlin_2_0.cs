@@ -1,0 +1,39 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class TU_Berlin_2_0 : ILicense
+    {
+        public string Id => "TU-Berlin-2.0";
+
+        public string Name => "Technische Universitaet Berlin License 2.0";
+
+        public bool IsDeprecated => default;
+
+        public bool IsFsfLibre => default;
+
+        public bool IsOsiApproved => default;
+
+        /// <summary>
+        /// Each access reopens the embedded resource and reads it whole; nothing in this class
+        /// caches the text, so repeated reads repeat the work.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.TU_Berlin_2_0.LicenseText.txt");
+
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.TU_Berlin_2_0.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using Stream stream = typeof(TU_Berlin_2_0).Assembly.GetManifestResourceStream(resourceName);
+            // A resource name that is not in the assembly gives a null stream, and callers then
+            // get an empty string instead of an exception.
+            if (stream == null)
+            {
+                return string.Empty;
+            }
+            using StreamReader reader = new StreamReader(stream);
+
+            return reader.ReadToEnd();
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class Unicode_3_0 : ILicense
+    {
+        public string Id => "Unicode-3.0";
+
+        public string Name => "Unicode License v3";
+
+        public bool IsDeprecated => default;
+
+        public bool IsFsfLibre => default;
+
+        public bool IsOsiApproved => true;
+
+        /// <summary>
+        /// Each access reopens the embedded resource and reads it whole; nothing in this class
+        /// caches the text, so repeated reads repeat the work.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.Unicode_3_0.LicenseText.txt");
+
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.Unicode_3_0.StandardLicenseTemplate.txt");
+
+        private static string ReadResource(string resourceName)
+        {
+            using Stream stream = typeof(Unicode_3_0).Assembly.GetManifestResourceStream(resourceName);
+            // A resource name that is not in the assembly gives a null stream, and callers then
+            // get an empty string instead of an exception.
+            if (stream == null)
+            {
+                return string.Empty;
+            }
+            using StreamReader reader = new StreamReader(stream);
+
+            return reader.ReadToEnd();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses
+{
+    public class mailprio : ILicense
+    {
+        public string Id => @"mailprio";
+        public string Name => @"mailprio License";
+        public bool IsDeprecated => false;
+        public bool IsFsfLibre => false;
+        public bool IsOsiApproved => false;
+        /// <summary>
+        /// LicenseText reads the embedded resource anew on each access, with no caching, so callers
+        /// that use it often should keep the result.
+        /// </summary>
+        public string LicenseText => ReadResource("Spdx.Licenses.Licenses.mailprio.LicenseText.txt");
+        public string? StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.mailprio.StandardLicenseTemplate.txt");
+        /// <summary>
+        /// Returns string.Empty when the named resource is not in this assembly, so a mistyped
+        /// resource name shows up as empty text, not an exception.
+        /// </summary>
+        private static string ReadResource(string resourceName)
+        {
+            using var stream = typeof(mailprio).Assembly.GetManifestResourceStream(resourceName);
+            if (stream is null)
+            {
+                return string.Empty;
+            }
+            using var reader = new StreamReader(stream);
+
+            {
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}
