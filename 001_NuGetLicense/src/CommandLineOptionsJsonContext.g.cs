@@ -79,7 +79,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Id",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Id", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Id", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -101,7 +101,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Version",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Version", InstanceMemberBindingFlags, binder: null, typeof(global::NuGetUtility.Wrapper.NuGetWrapper.Versioning.INuGetVersion), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Version", InstanceMemberBindingFlags, binder: null, typeof(global::NuGetUtility.Wrapper.NuGetWrapper.Versioning.INuGetVersion), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::NuGetUtility.Wrapper.NuGetWrapper.Versioning.INuGetVersion>(options, info1);
@@ -123,7 +123,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "License",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("License", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("License", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[2] = JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
@@ -145,7 +145,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Copyright",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Copyright", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Copyright", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
@@ -165,7 +165,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Authors",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Authors", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Authors", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[4] = JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
@@ -185,7 +185,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Title",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Title", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Title", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[5] = JsonMetadataServices.CreatePropertyInfo<string>(options, info5);
@@ -205,7 +205,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "ProjectUrl",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("ProjectUrl", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("ProjectUrl", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[6] = JsonMetadataServices.CreatePropertyInfo<string>(options, info6);
@@ -225,7 +225,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Summary",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Summary", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Summary", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[7] = JsonMetadataServices.CreatePropertyInfo<string>(options, info7);
@@ -245,7 +245,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "Description",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Description", InstanceMemberBindingFlags, binder: null, typeof(string), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("Description", InstanceMemberBindingFlags, binder: null, typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[8] = JsonMetadataServices.CreatePropertyInfo<string>(options, info8);
@@ -265,7 +265,7 @@ namespace NuGetLicense
                 NumberHandling = default,
                 PropertyName = "LicenseUrl",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("LicenseUrl", InstanceMemberBindingFlags, binder: null, typeof(global::System.Uri), indexParameters: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(CustomPackageInformation).GetProperty("LicenseUrl", InstanceMemberBindingFlags, binder: null, typeof(global::System.Uri), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[9] = JsonMetadataServices.CreatePropertyInfo<global::System.Uri>(options, info9);
