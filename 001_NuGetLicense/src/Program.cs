@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text.Json;
 using System.Text.Json.Serialization.Metadata;
+using Spdx.Licenses;
 
 namespace NuGetLicense
 {
@@ -41,6 +42,13 @@ namespace NuGetLicense
                 }
 
                 Console.WriteLine($"{option} {file}: {JsonSerializer.Serialize(value, typeInfo)}");
+                if (value is string[] allowedLicenses)
+                {
+                    foreach (string id in allowedLicenses)
+                    {
+                        Console.WriteLine($"  {id}: {(SpdxLicenseStore.Licenses.TryGetValue(id, out ILicense? license) ? license.Name : "not an SPDX license id")}");
+                    }
+                }
             }
 
             return 0;

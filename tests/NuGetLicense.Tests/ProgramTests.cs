@@ -44,6 +44,18 @@ namespace NuGetLicense.Tests
         }
 
         [Fact]
+        public void AllowedLicensesAreNamedFromTheSpdxStore()
+        {
+            string file = WriteFile("[\"MIT\",\"not-a-license\"]");
+
+            var (exitCode, output, _) = Run("--allowed-licenses", file);
+
+            Assert.Equal(0, exitCode);
+            string nl = Environment.NewLine;
+            Assert.Equal($"--allowed-licenses {file}: [\"MIT\",\"not-a-license\"]{nl}  MIT: MIT License{nl}  not-a-license: not an SPDX license id{nl}", output);
+        }
+
+        [Fact]
         public void InvalidVersionNamesTheFileAndFails()
         {
             string file = WriteFile("[{\"Id\":\"A\",\"Version\":\"not-a-version\",\"License\":\"MIT\"}]");

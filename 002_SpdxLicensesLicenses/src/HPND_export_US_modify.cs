@@ -1,0 +1,33 @@
+using System.IO;
+
+namespace Spdx.Licenses.Licenses;
+
+/// <summary>
+/// Catalogue entry for the HPND-export-US-modify licence. Flags are fixed constants, and both text
+/// properties reread the embedded resource on every access.
+/// </summary>
+public class HPND_export_US_modify : ILicense
+{
+    public string Id => @"HPND-export-US-modify";
+    public string Name => @"HPND with US Government export control warning and modification rqmt";
+    public bool IsDeprecated => false;
+    public bool IsFsfLibre => false;
+    public bool IsOsiApproved => false;
+
+    public string LicenseText => ReadResource(@"Spdx.Licenses.Licenses.HPND_export_US_modify.LicenseText.txt");
+    public string StandardLicenseTemplate => ReadResource(@"Spdx.Licenses.Licenses.HPND_export_US_modify.StandardLicenseTemplate.txt");
+
+    private static string ReadResource(string resourceName)
+    {
+        // The resource name must match the embedded manifest name exactly. A mismatch yields null
+        // here rather than an exception.
+        using var stream = typeof(HPND_export_US_modify).Assembly.GetManifestResourceStream(resourceName);
+        if (stream == null)
+        {
+            return string.Empty;
+        }
+
+        using var reader = new StreamReader(stream);
+        return reader.ReadToEnd();
+    }
+}
