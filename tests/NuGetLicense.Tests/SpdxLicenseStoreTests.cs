@@ -25,5 +25,18 @@ namespace NuGetLicense.Tests
         {
             Assert.All(SpdxLicenseStore.Licenses, entry => Assert.Equal(entry.Key, entry.Value.Id));
         }
+
+        [Fact]
+        public void LicenseTextsAreEmbedded()
+        {
+            Assert.StartsWith("MIT License", SpdxLicenseStore.Licenses["MIT"].LicenseText);
+            Assert.Contains("zlib", SpdxLicenseStore.Licenses["Zlib"].LicenseText);
+        }
+
+        [Fact]
+        public void EveryLicenseHasItsText()
+        {
+            Assert.All(SpdxLicenseStore.Licenses.Values, license => Assert.NotEmpty(license.LicenseText));
+        }
     }
 }
