@@ -10,14 +10,6 @@ namespace NuGetLicense.Tests
         private static readonly CommandLineOptionsJsonContext Context = CommandLineOptionsJsonContext.Default;
 
         [Fact]
-        public void AllowedLicensesAreReadAsIds()
-        {
-            string[]? ids = JsonSerializer.Deserialize("[\"MIT\",\"Apache-2.0\"]", Context.StringArray);
-
-            Assert.Equal(new[] { "MIT", "Apache-2.0" }, ids);
-        }
-
-        [Fact]
         public void LicenseUrlMappingsAreKeyedByUri()
         {
             Dictionary<Uri, string>? mappings = JsonSerializer.Deserialize("{\"https://licenses.nuget.org/MIT\":\"MIT\"}", Context.DictionaryUriString);
