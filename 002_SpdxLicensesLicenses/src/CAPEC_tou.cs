@@ -27,7 +27,7 @@ namespace Spdx.Licenses.Licenses
 		public string Name
 		{
 			get {
-				return "Common Attack    Pattern Enumeration and Classification License";
+				return "Common Attack Pattern Enumeration and Classification License";
 			}
 		}
 

@@ -27,7 +27,7 @@ namespace Spdx.Licenses.Licenses
 		public string Name
 		{
 			get {
-				return "Creative    Commons Public Domain Mark 1.0 Universal";
+				return "Creative Commons Public Domain Mark 1.0 Universal";
 			}
 		}
 

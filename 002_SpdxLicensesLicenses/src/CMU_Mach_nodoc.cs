@@ -14,7 +14,7 @@ namespace Spdx.Licenses.Licenses
         /// The repeated spaces are part of the returned name, so comparisons against it must keep
         /// them.
         /// </summary>
-        public string Name => "CMU    Mach - no notices-in-documentation variant";
+        public string Name => "CMU Mach - no notices-in-documentation variant";
         public bool IsDeprecated => false;
         public bool IsFsfLibre => false;
         public bool IsOsiApproved => false;

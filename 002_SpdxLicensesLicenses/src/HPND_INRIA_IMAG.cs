@@ -9,7 +9,7 @@ namespace Spdx.Licenses.Licenses;
 public class HPND_INRIA_IMAG : ILicense
 {
     public string Id => @"HPND-INRIA-IMAG";
-    public string Name => @"Historical Permission Notice and Disclaimer    - INRIA-IMAG variant";
+    public string Name => @"Historical Permission Notice and Disclaimer - INRIA-IMAG variant";
     public bool IsDeprecated => false;
     public bool IsFsfLibre => false;
     public bool IsOsiApproved => false;

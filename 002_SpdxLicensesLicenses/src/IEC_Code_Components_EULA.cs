@@ -9,7 +9,7 @@ namespace Spdx.Licenses.Licenses;
 public class IEC_Code_Components_EULA : ILicense
 {
     public string Id => @"IEC-Code-Components-EULA";
-    public string Name => @"IEC    Code Components End-user licence agreement";
+    public string Name => @"IEC Code Components End-user licence agreement";
     public bool IsDeprecated => false;
     public bool IsFsfLibre => false;
     public bool IsOsiApproved => false;

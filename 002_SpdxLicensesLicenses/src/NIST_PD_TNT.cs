@@ -10,7 +10,7 @@ namespace Spdx.Licenses.Licenses
     {
         public string Id => "NIST-PD-TNT";
 
-        public string Name => "NIST    Public Domain Notice TNT variant";
+        public string Name => "NIST Public Domain Notice TNT variant";
 
         public bool IsDeprecated => false;
 

@@ -12,7 +12,7 @@ public class OPL_UK_3_0 : Spdx.Licenses.ILicense
         "OPL-UK-3.0";
 
     public string Name =>
-        "United    Kingdom Open Parliament Licence v3.0";
+        "United Kingdom Open Parliament Licence v3.0";
 
     public bool IsDeprecated =>
         false;
