@@ -8,9 +8,9 @@ namespace Spdx.Licenses.Licenses
 
         public string Name => "Upstream Compatibility License v1.0";
 
-        public bool IsDeprecated => default;
+        public bool IsDeprecated => false;
 
-        public bool IsFsfLibre => default;
+        public bool IsFsfLibre => false;
 
         public bool IsOsiApproved => true;
 

@@ -8,7 +8,7 @@ namespace Spdx.Licenses.Licenses
 
         public string Name => "Universal Permissive License v1.0";
 
-        public bool IsDeprecated => default;
+        public bool IsDeprecated => false;
 
         public bool IsFsfLibre => true;
 

@@ -8,11 +8,11 @@ namespace Spdx.Licenses.Licenses
 
         public string Name => "UnRAR License";
 
-        public bool IsDeprecated => default;
+        public bool IsDeprecated => false;
 
-        public bool IsFsfLibre => default;
+        public bool IsFsfLibre => false;
 
-        public bool IsOsiApproved => default;
+        public bool IsOsiApproved => false;
 
         /// <summary>
         /// Each access reopens the embedded resource and reads it whole; nothing in this class

@@ -8,9 +8,9 @@ namespace Spdx.Licenses.Licenses
 
         public string Name => "Unicode License v3";
 
-        public bool IsDeprecated => default;
+        public bool IsDeprecated => false;
 
-        public bool IsFsfLibre => default;
+        public bool IsFsfLibre => false;
 
         public bool IsOsiApproved => true;
 

@@ -8,7 +8,7 @@ namespace Spdx.Licenses.Licenses
 
         public string Name => "The Unlicense";
 
-        public bool IsDeprecated => default;
+        public bool IsDeprecated => false;
 
         public bool IsFsfLibre => true;
 
