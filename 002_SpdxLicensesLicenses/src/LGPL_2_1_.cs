@@ -34,7 +34,7 @@ using System.Reflection;
 		/// must match the embedded file exactly, case included. A name that matches nothing yields
 		/// an empty string, not null and not an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_2_1_).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; this returns empty text so callers of

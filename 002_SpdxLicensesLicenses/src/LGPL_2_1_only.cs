@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its whole text. A name
 		/// that matches nothing yields an empty string rather than null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_2_1_only).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means no resource has that name; empty text keeps the non-nullable

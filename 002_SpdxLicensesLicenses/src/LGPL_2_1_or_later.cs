@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its full text. The name
 		/// must match case and dots exactly, or the result is an empty string.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_2_1_or_later).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource comes back as a null stream; returning empty text keeps callers

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name, keyed on this class name. A name that
 		/// matches nothing yields an empty string instead of null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_3_0).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the resource is missing; the empty result lets the string

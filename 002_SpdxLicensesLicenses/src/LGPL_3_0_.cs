@@ -34,7 +34,7 @@ using System.Reflection;
 		/// resource path uses the class name, with underscores, not the identifier with its plus
 		/// sign.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_3_0_).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; returning empty text keeps LicenseText and

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns all its text. A name that
 		/// matches nothing gives an empty string, never null and never an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_3_0_only).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means no such resource exists; empty text is returned so the

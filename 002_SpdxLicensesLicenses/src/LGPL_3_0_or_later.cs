@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its whole text. If the
 		/// name has no match, the caller gets an empty string rather than null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LGPL_3_0_or_later).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource yields a null stream; empty text is returned so callers never see

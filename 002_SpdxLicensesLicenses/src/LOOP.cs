@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its whole text. A name
 		/// that matches nothing gives an empty string, not null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LOOP).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means no resource has that name; the empty result keeps callers from

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns all its text. If no
 		/// resource has that name, the result is an empty string rather than null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LPD_document).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource yields a null stream; returning empty text keeps LicenseText and

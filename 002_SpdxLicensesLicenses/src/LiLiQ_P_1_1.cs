@@ -34,7 +34,7 @@ using System.Reflection;
 		/// resource has that name, the caller gets an empty string rather than null or an
 		/// exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LiLiQ_P_1_1).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the resource is missing; the empty result keeps both text

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns all its text. A name that
 		/// matches nothing gives an empty string instead of null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LiLiQ_R_1_1).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means no such resource; empty text keeps the non-nullable properties

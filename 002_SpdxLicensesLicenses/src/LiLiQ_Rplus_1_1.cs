@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its full text. The name
 		/// must match case and dots exactly; an unmatched name yields an empty string, never null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(LiLiQ_Rplus_1_1).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource yields a null stream; returning empty text stops null from

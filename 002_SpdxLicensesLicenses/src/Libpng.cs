@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its text. If the resource
 		/// is absent, the result is an empty string, not null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(Libpng).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the resource is missing; empty text keeps both text properties

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name. The name uses the class name, since
 		/// the bare identifier starts with a digit. A missing resource gives an empty string.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(License_0BSD).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the resource is absent; empty text keeps the non-nullable

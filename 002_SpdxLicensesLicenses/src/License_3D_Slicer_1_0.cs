@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name, built from the prefixed class name. A
 		/// name that matches nothing gives an empty string, not null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(License_3D_Slicer_1_0).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; empty text is returned so callers never

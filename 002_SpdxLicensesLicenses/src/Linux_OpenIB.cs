@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its full text. If the
 		/// resource is missing, the caller gets an empty string rather than null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(Linux_OpenIB).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; empty text is returned so the properties

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its whole text. If the
 		/// resource is missing, callers get an empty string rather than null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(Linux_man_pages_1_para).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; returning empty text keeps LicenseText and

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its full text. A name that
 		/// matches no resource gives an empty string, never null and never an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(Linux_man_pages_copyleft).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the resource is missing; empty text is returned so callers never

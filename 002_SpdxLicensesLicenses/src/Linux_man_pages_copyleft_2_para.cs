@@ -34,7 +34,7 @@ using System.Reflection;
 		/// uses the class name, with underscores throughout. If no resource matches, the result is
 		/// an empty string rather than null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(Linux_man_pages_copyleft_2_para).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource yields a null stream; the empty result keeps both non-nullable

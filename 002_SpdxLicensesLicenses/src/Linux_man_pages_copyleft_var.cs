@@ -34,7 +34,7 @@ using System.Reflection;
 		/// must match case and dots exactly; an unmatched name gives an empty string instead of
 		/// null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(Linux_man_pages_copyleft_var).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the resource is absent; returning empty text keeps LicenseText

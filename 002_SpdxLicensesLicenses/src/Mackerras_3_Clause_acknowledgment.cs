@@ -15,7 +15,7 @@ namespace Spdx.Licenses.Licenses
         /// keep the result.
         /// </summary>
         public string LicenseText => ReadResource("Spdx.Licenses.Licenses.Mackerras_3_Clause_acknowledgment.LicenseText.txt");
-        public string? StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.Mackerras_3_Clause_acknowledgment.StandardLicenseTemplate.txt");
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.Mackerras_3_Clause_acknowledgment.StandardLicenseTemplate.txt");
         /// <summary>
         /// Returns string.Empty when the named resource is not in this assembly, so a mistyped
         /// resource name shows up as empty text, not an exception.
@@ -28,10 +28,7 @@ namespace Spdx.Licenses.Licenses
                 return string.Empty;
             }
             using var reader = new StreamReader(stream);
-
-            {
-                return reader.ReadToEnd();
-            }
+            return reader.ReadToEnd();
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Spdx.Licenses.Licenses
         /// that use it often should keep the result.
         /// </summary>
         public string LicenseText => ReadResource("Spdx.Licenses.Licenses.MakeIndex.LicenseText.txt");
-        public string? StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.MakeIndex.StandardLicenseTemplate.txt");
+        public string StandardLicenseTemplate => ReadResource("Spdx.Licenses.Licenses.MakeIndex.StandardLicenseTemplate.txt");
         /// <summary>
         /// Returns string.Empty when the named resource is not in this assembly, so a mistyped
         /// resource name shows up as empty text, not an exception.
@@ -27,10 +27,7 @@ namespace Spdx.Licenses.Licenses
                 return string.Empty;
             }
             using var reader = new StreamReader(stream);
-
-            {
-                return reader.ReadToEnd();
-            }
+            return reader.ReadToEnd();
         }
     }
 }

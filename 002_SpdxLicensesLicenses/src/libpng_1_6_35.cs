@@ -34,7 +34,7 @@ using System.Reflection;
 		/// underscores, not the dotted identifier. A name that matches nothing gives an empty
 		/// string.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(libpng_1_6_35).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; returning empty text keeps the non-nullable

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its full text. If no
 		/// resource has that name, the result is an empty string rather than null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(libpng_2_0).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream signals a missing resource; the empty result stops null from reaching

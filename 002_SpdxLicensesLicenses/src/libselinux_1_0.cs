@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns its whole text. A name
 		/// that matches nothing yields an empty string, never null and never an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(libselinux_1_0).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource gives a null stream; empty text is returned so the properties

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name and returns all its text. A missing
 		/// resource gives an empty string instead of null.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(libtiff).Assembly.GetManifestResourceStream(resourceName);
 			// A null stream means the name matched nothing; returning empty text keeps callers

@@ -33,7 +33,7 @@ using System.Reflection;
 		/// Reads an embedded resource by exact manifest name, built from this class name. A name
 		/// that matches nothing gives an empty string rather than null or an exception.
 		/// </summary>
-		private static string? ReadResource(string resourceName)
+		private static string ReadResource(string resourceName)
 		{
 			using var resourceStream = typeof(libutil_David_Nugent).Assembly.GetManifestResourceStream(resourceName);
 			// A missing resource yields a null stream; the empty result keeps LicenseText and the
