@@ -23,8 +23,7 @@ namespace Spdx.Licenses.Licenses
 
         private static string ReadResource(string resourceName)
         {
-            var assembly = typeof(BSD_3_Clause_HP).GetTypeInfo().Assembly;
-            using (Stream? stream = assembly.GetManifestResourceStream(resourceName))
+            using (Stream? stream = typeof(BSD_3_Clause_HP).GetTypeInfo().Assembly.GetManifestResourceStream(resourceName))
             {
                 // A missing resource gives an empty string, not an exception.
                 if (stream == null) return string.Empty;

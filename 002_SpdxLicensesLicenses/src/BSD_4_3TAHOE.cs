@@ -23,8 +23,7 @@ namespace Spdx.Licenses.Licenses
 
         private static string ReadResource(string resourceName)
         {
-            var assembly = typeof(BSD_4_3TAHOE).GetTypeInfo().Assembly;
-            using (Stream? stream = assembly.GetManifestResourceStream(resourceName))
+            using (Stream? stream = typeof(BSD_4_3TAHOE).GetTypeInfo().Assembly.GetManifestResourceStream(resourceName))
             {
                 // A missing resource gives an empty string, not an exception.
                 if (stream == null) return string.Empty;
