@@ -3,8 +3,8 @@ using System.IO;
 namespace Spdx.Licenses.Licenses
 {
     /// <summary>
-    /// This is the only entry in this group that is OSI-approved without being FSF-libre. The
-    /// resource paths use the underscored class name, not the Id.
+    /// It is OSI-approved without being FSF-libre. The resource paths use the underscored class
+    /// name, not the Id.
     /// </summary>
     public class SimPL_2_0 : ILicense
     {

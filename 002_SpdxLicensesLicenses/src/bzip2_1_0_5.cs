@@ -38,7 +38,6 @@ namespace Spdx.Licenses.Licenses
         {
             get
             {
-                // This is the only entry in this group that reports itself as deprecated.
                 return true;
             }
         }

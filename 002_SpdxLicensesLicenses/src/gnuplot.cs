@@ -20,8 +20,7 @@ namespace Spdx.Licenses.Licenses
         public bool IsDeprecated { get => false; }
 
         /// <summary>
-        /// This is the only entry among these first four with the FSF flag set. The other flags
-        /// stay false.
+        /// The FSF flag is set; the other flags stay false.
         /// </summary>
         public bool IsFsfLibre { get => true; }
 
